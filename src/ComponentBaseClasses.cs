@@ -7,7 +7,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 using Welririx.Multitenant.Processing.V3;
 using Welririx.Multitenant.Data;
-using Welririx.AssetManagement.Component.V3.Financial;
 using Welririx.AssetManagement.Service.V3;
 using Welririx.Attachments.Service.V3;
 using Welririx.Core.Attributes;

@@ -537,7 +537,7 @@ using Welririx.Core.Data;
                             _bLDGComponentTypeBaseData.SetNotNull("ADDBY");
                         break;
                     }
-                    result = new Result((long)2804, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                    result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 case "ADDDTTM" :
                     if (Component.AutoLoadOnSet && ((BLDGComponentType)this).CanAutoLoad(name))
@@ -556,7 +556,7 @@ using Welririx.Core.Data;
                             _bLDGComponentTypeBaseData.SetNotNull("ADDDTTM");
                         break;
                     }
-                    result = new Result((long)2804, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                    result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 case "CODE" :
                     if (value is System.String)
@@ -576,7 +576,7 @@ using Welririx.Core.Data;
                             _bLDGComponentTypeBaseData.SetNotNull("CODE");
                         break;
                     }
-                    result = new Result((long)2804, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                    result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 case "DESCRIPT" :
                     if (Component.AutoLoadOnSet && ((BLDGComponentType)this).CanAutoLoad(name))
@@ -595,7 +595,7 @@ using Welririx.Core.Data;
                             _bLDGComponentTypeBaseData.SetNotNull("DESCRIPT");
                         break;
                     }
-                    result = new Result((long)2804, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                    result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 case "EFFDATE" :
                     if (Component.AutoLoadOnSet && ((BLDGComponentType)this).CanAutoLoad(name))
@@ -614,7 +614,7 @@ using Welririx.Core.Data;
                             _bLDGComponentTypeBaseData.SetNotNull("EFFDATE");
                         break;
                     }
-                    result = new Result((long)2804, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                    result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 case "EXPDATE" :
                     if (Component.AutoLoadOnSet && ((BLDGComponentType)this).CanAutoLoad(name))
@@ -633,7 +633,7 @@ using Welririx.Core.Data;
                             _bLDGComponentTypeBaseData.SetNotNull("EXPDATE");
                         break;
                     }
-                    result = new Result((long)2804, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                    result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 case "MODBY" :
                     if (Component.AutoLoadOnSet && ((BLDGComponentType)this).CanAutoLoad(name))
@@ -652,7 +652,7 @@ using Welririx.Core.Data;
                             _bLDGComponentTypeBaseData.SetNotNull("MODBY");
                         break;
                     }
-                    result = new Result((long)2804, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                    result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 case "MODDTTM" :
                     if (Component.AutoLoadOnSet && ((BLDGComponentType)this).CanAutoLoad(name))
@@ -671,7 +671,7 @@ using Welririx.Core.Data;
                             _bLDGComponentTypeBaseData.SetNotNull("MODDTTM");
                         break;
                     }
-                    result = new Result((long)2804, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                    result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 default :
                     result = base.SetDataValue(name, value);

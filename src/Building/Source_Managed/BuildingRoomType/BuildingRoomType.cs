@@ -5,7 +5,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Collection;
-using Welririx.Core.ComponentCode;
+using static Welririx.Core.ComponentCode;
 using Welririx.Core.Data;
 using Welririx.Core.Service;
 using Welririx.Core.Transaction;

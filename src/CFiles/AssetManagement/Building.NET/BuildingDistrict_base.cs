@@ -508,7 +508,7 @@ namespace Welririx.AssetManagement.Building
 
     [Serializable]
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class BuildingDistrictBaseData : ComponentCodeData<BuildingDistrictBaseData>
+    public class BuildingDistrictBaseData : ComponentCodeData<BuildingDistrictBaseData>, IComponentCodeData
     {
 
 

@@ -37,7 +37,7 @@ namespace Welririx.AssetManagement.Building {
 		[CodeDomComment("GenCode GUID=1b778522-9e71-4fd8-bc66-ee43d549de7c", "Serializable", "Generated Data Class")]
         [Serializable]
 		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-		public class BuildingConstructionTypeBaseData : Welririx.Core.ComponentCode.ComponentCodeData<BuildingConstructionTypeBaseData> {
+		public class BuildingConstructionTypeBaseData : Welririx.Core.ComponentCode.ComponentCodeData<BuildingConstructionTypeBaseData>, IComponentCodeData {
 			 
 			public BuildingConstructionTypeBaseData() : base(8) {
 

@@ -5,7 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.ComponentCode;
+using static Welririx.Core.ComponentCode;
 
 namespace Welririx.AssetManagement.Building
 {

@@ -4,7 +4,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.ComponentCode;
+using static Welririx.Core.ComponentCode;
 
 namespace Welririx.AssetManagement.Building
 {

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
+using static Welririx.Core.ComponentCode;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement.Taxonomies;
 using AM=Welririx.AssetManagement.Concepts;
