@@ -19,7 +19,7 @@ namespace Welririx.AssetManagement.Building
 	}
 
 	/// <summary>The generated members of a collection of BuildingRoom.</summary>
-	public interface IBuildingRoomCollectionBase : System.Collections.IEnumerable
+	public interface IBuildingRoomCollectionBase : System.Collections.IEnumerable, Welririx.Core.Business.IReadOnlyComponent
 	{
 	}
 	#endregion

@@ -86,6 +86,8 @@ namespace Welririx.Core.Data
 		/// <summary>Referenced component as "ProductFamily.CommonID".</summary>
 		public string FKeyAsCommonID;
 		public string FKeyColName;
+		/// <summary>Sequence table that numbers a key column.</summary>
+		public string RefTable;
 	}
 
 	/// <summary>A foreign key relation between two tables.</summary>

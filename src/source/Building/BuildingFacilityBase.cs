@@ -149,7 +149,7 @@ namespace Welririx.AssetManagement.Building
 					_buildingFacilityBaseData.BLDGKEY = 1;
 					_buildingFacilityBaseData.SetNotNull("BLDGKEY");
 				}
-				result = GetChild("Welririx.AssetManagement.Asset", "Building_Reference", out oValue);
+				result = GetChild("Welririx.AssetManagement.Asset", "Building_Reference", ref oValue);
 				if (result[0].Code == (long)ResultCode.IN_DB_CHILD_COMPONENT_NOT_FOUND)
 				{                 
 					((IAssetBase)oValue).AssetKey = _buildingFacilityBaseData.BLDGKEY;
@@ -235,7 +235,7 @@ namespace Welririx.AssetManagement.Building
 					_buildingFacilityBaseData.FACKEY = 1;
 					_buildingFacilityBaseData.SetNotNull("FACKEY");
 				}
-				result = GetChild("Welririx.AssetManagement.Asset", "Facility_Reference", out oValue);
+				result = GetChild("Welririx.AssetManagement.Asset", "Facility_Reference", ref oValue);
 				if (result[0].Code == (long)ResultCode.IN_DB_CHILD_COMPONENT_NOT_FOUND)
 				{                 
 					((IAssetBase)oValue).AssetKey = _buildingFacilityBaseData.FACKEY;

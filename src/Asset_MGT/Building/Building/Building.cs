@@ -8,8 +8,7 @@ using Welririx.Core.Business;
 
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Building;
-using Welririx.AssetManagement.Asset;
-using Welririx.AssetManagement.Component;
+using static Welririx.AssetManagement.Asset;
 using Welririx.AssetManagement.LandBase;
 using Welririx.AssetManagement.PropertyInspection;
 
