@@ -109,6 +109,11 @@ namespace Welririx.Core
 			return this;
 		}
 
+		public Result Add(long code, ResultSeverity severity, string message)
+		{
+			return Add(new Result(code, severity, message));
+		}
+
 		public static Result operator +(Result left, Result right)
 		{
 			Result sum = new Result();

@@ -86,6 +86,8 @@ namespace Welririx.Core.Data
 		/// <summary>Referenced component as "ProductFamily.CommonID".</summary>
 		public string FKeyAsCommonID;
 		public string FKeyColName;
+		/// <summary>Table that hands out the column's new key values.</summary>
+		public string RefTable;
 	}
 
 	/// <summary>A foreign key relation between two tables.</summary>

@@ -1,6 +1,5 @@
 namespace Welririx.AssetManagement.Building {
     using System;
-    using System.ComponentModel;
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;

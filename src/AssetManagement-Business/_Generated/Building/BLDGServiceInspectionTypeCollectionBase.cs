@@ -17,7 +17,7 @@ namespace Welririx.AssetManagement.Building
 	/// A type safe collection of instances of BLDGServiceInspectionType
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public class BLDGServiceInspectionTypeCollectionBase : ComponentCollection, IBLDGServiceInspectionTypeCollectionBase
+	public class BLDGServiceInspectionTypeCollectionBase : Welririx.Core.Business.ComponentCollection, IBLDGServiceInspectionTypeCollectionBase
 	{
         /// <summary>
 		/// Default constructor

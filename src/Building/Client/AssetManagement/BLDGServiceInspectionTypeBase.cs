@@ -233,7 +233,7 @@ namespace Welririx.AssetManagement.Building {
 		public virtual  Welririx.AssetManagement.Building.IBLDGServiceInspectionTypeObservationCollection ObservationDefinitions {
 			get {
 				Welririx.Core.Business.IComponent oRequestedData = null;
-				Welririx.Core.Result tResult = GetChild("Welririx.AssetManagement.Building.BLDGServiceInspectionTypeObservationCollection", "ObservationDefinitions", out oRequestedData);
+				Welririx.Core.Result tResult = GetChild("Welririx.AssetManagement.Building.BLDGServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref oRequestedData);
 				// deferred retrieval -  If the result was a dbserr30 (collection does not exist) 
 				if (tResult[0].Code == Welririx.Core.Messages.dbserr30) {
 					((Welririx.AssetManagement.Building.IBLDGServiceInspectionTypeObservationCollection)oRequestedData).InspectionType = this._bLDGServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -252,17 +252,17 @@ namespace Welririx.AssetManagement.Building {
 		/// 
 		/// System Admin Explanation: If nothing is selected, the default setting is all.
 		/// </summary>
-		public virtual Welririx.AssetManagement.Building.InspectionObservation ObservationSetting {
+		public virtual Welririx.AssetManagement.InspectionObservation ObservationSetting {
 			get {
 				if (CanAutoLoad("OBSERVATIONSETTING")) {
 					LoadByKey();
 				}
 				string val=this._bLDGServiceInspectionTypeBaseData.OBSERVATIONSETTING;
 				if (val.Length == 0) {
-					return Welririx.AssetManagement.Building.InspectionObservation.empty;
+					return Welririx.AssetManagement.InspectionObservation.empty;
 				}
 				else {
-					return (Welririx.AssetManagement.Building.InspectionObservation)val[0];
+					return (Welririx.AssetManagement.InspectionObservation)val[0];
 				}
 			}
 			set {
@@ -274,7 +274,7 @@ namespace Welririx.AssetManagement.Building {
 					_bLDGServiceInspectionTypeBaseData.SetDirty("OBSERVATIONSETTING");
 					bRaiseNotifyEvent = true;
 				}
-				if (value == Welririx.AssetManagement.Building.InspectionObservation.empty) {
+				if (value == Welririx.AssetManagement.InspectionObservation.empty) {
 					_bLDGServiceInspectionTypeBaseData.SetNull("OBSERVATIONSETTING");
 					_bLDGServiceInspectionTypeBaseData.OBSERVATIONSETTING = Welririx.Core.Business.NullDefault.StringDefault;
 				}
@@ -300,7 +300,7 @@ namespace Welririx.AssetManagement.Building {
 		public virtual  Welririx.AssetManagement.Building.IBLDGServiceInspectionTypeCompCollection ServiceInspectionTypeComp {
 			get {
 				Welririx.Core.Business.IComponent oRequestedData = null;
-				Welririx.Core.Result tResult = GetChild("Welririx.AssetManagement.Building.BLDGServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", out oRequestedData);
+				Welririx.Core.Result tResult = GetChild("Welririx.AssetManagement.Building.BLDGServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref oRequestedData);
 				// deferred retrieval -  If the result was a dbserr30 (collection does not exist) 
 				if (tResult[0].Code == Welririx.Core.Messages.dbserr30) {
 					((Welririx.AssetManagement.Building.IBLDGServiceInspectionTypeCompCollection)oRequestedData).InspectionType = this._bLDGServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -321,7 +321,7 @@ namespace Welririx.AssetManagement.Building {
 		public virtual  Welririx.AssetManagement.Building.IBLDGServiceInspectionTypeIndexCollection ServiceInspectionTypeIndexType {
 			get {
 				Welririx.Core.Business.IComponent oRequestedData = null;
-				Welririx.Core.Result tResult = GetChild("Welririx.AssetManagement.Building.BLDGServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", out oRequestedData);
+				Welririx.Core.Result tResult = GetChild("Welririx.AssetManagement.Building.BLDGServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref oRequestedData);
 				// deferred retrieval -  If the result was a dbserr30 (collection does not exist) 
 				if (tResult[0].Code == Welririx.Core.Messages.dbserr30) {
 					((Welririx.AssetManagement.Building.IBLDGServiceInspectionTypeIndexCollection)oRequestedData).InspectionType = this._bLDGServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -342,7 +342,7 @@ namespace Welririx.AssetManagement.Building {
 		public virtual  Welririx.AssetManagement.Building.IBLDGServiceInspectionCollection ServiceInspectionTypes {
 			get {
 				Welririx.Core.Business.IComponent oRequestedData = null;
-				Welririx.Core.Result tResult = GetChild("Welririx.AssetManagement.Building.BLDGServiceInspectionCollection", "ServiceInspectionTypes", out oRequestedData);
+				Welririx.Core.Result tResult = GetChild("Welririx.AssetManagement.Building.BLDGServiceInspectionCollection", "ServiceInspectionTypes", ref oRequestedData);
 				// deferred retrieval -  If the result was a dbserr30 (collection does not exist) 
 				if (tResult[0].Code == Welririx.Core.Messages.dbserr30) {
 					((Welririx.AssetManagement.Building.IBLDGServiceInspectionCollection)oRequestedData).InspectionType = this._bLDGServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -363,7 +363,7 @@ namespace Welririx.AssetManagement.Building {
 		public virtual  Welririx.AssetManagement.Building.IBLDGServiceInspectionTypeDetailCollection ServiceInspTypeDetailLinkType {
 			get {
 				Welririx.Core.Business.IComponent oRequestedData = null;
-				Welririx.Core.Result tResult = GetChild("Welririx.AssetManagement.Building.BLDGServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", out oRequestedData);
+				Welririx.Core.Result tResult = GetChild("Welririx.AssetManagement.Building.BLDGServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref oRequestedData);
 				// deferred retrieval -  If the result was a dbserr30 (collection does not exist) 
 				if (tResult[0].Code == Welririx.Core.Messages.dbserr30) {
 					((Welririx.AssetManagement.Building.IBLDGServiceInspectionTypeDetailCollection)oRequestedData).InspTypeKey = this._bLDGServiceInspectionTypeBaseData.INSPTYPEKEY;
@@ -430,7 +430,7 @@ namespace Welririx.AssetManagement.Building {
 					_bLDGServiceInspectionTypeBaseData.UOW = " ";
 					_bLDGServiceInspectionTypeBaseData.SetNotNull("UOW");
 				}
-				tResult = GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", out oRequestedData, true);
+				tResult = GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", ref oRequestedData, true);
 				// deferred retrieval -  If the result was a dbserr30 (collection does not exist) 
 				if (tResult[0].Code == Welririx.Core.Messages.dbserr30) {
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetUnitOfMeasure)oRequestedData)).Code = _bLDGServiceInspectionTypeBaseData.UOW;
@@ -1115,7 +1115,7 @@ namespace Welririx.AssetManagement.Building {
 							}
 							break;
 						case "OBSERVATIONSETTING":
-							if(value is Welririx.AssetManagement.Building.InspectionObservation) {
+							if(value is Welririx.AssetManagement.InspectionObservation) {
 								base.SetProperty("ObservationSetting", value);
 								break;
 							} else if (value is string) {

@@ -6,7 +6,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Messaging;
 using Welririx.Core.Security;
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Threading;
 namespace Welririx.AssetManagement.Building
@@ -119,7 +118,7 @@ global::System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solution
 					_bLDGServiceInspectionTypeCompBaseData.COMPTYPE = " ";
 					_bLDGServiceInspectionTypeCompBaseData.SetNotNull("COMPTYPE");
 				}
-				lockResult = GetChild("Welririx.AssetManagement.Building.BLDGComponentType", "ComponentType", out c, true);
+				lockResult = GetChild("Welririx.AssetManagement.Building.BLDGComponentType", "ComponentType", ref c, true);
 				if (lockResult[0].Code == 30)
 				{
 					((IComponentCode)(IBLDGComponentType)c).Code = _bLDGServiceInspectionTypeCompBaseData.COMPTYPE;
@@ -185,7 +184,7 @@ global::System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solution
 					_bLDGServiceInspectionTypeCompBaseData.INSPTYPEKEY = 1;
 					_bLDGServiceInspectionTypeCompBaseData.SetNotNull("INSPTYPEKEY");
 				}
-				lockResult = GetChild("Welririx.AssetManagement.Building.BLDGServiceInspectionType", "InspectionType", out c, true);
+				lockResult = GetChild("Welririx.AssetManagement.Building.BLDGServiceInspectionType", "InspectionType", ref c, true);
 				if (lockResult[0].Code == 30)
 				{
 					((IBLDGServiceInspectionTypeBase)(IBLDGServiceInspectionType)c).InspectionTypeKey = _bLDGServiceInspectionTypeCompBaseData.INSPTYPEKEY;
