@@ -179,7 +179,7 @@ namespace Welririx.AssetManagement.Building
                     this._bLDGInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
                 }
     
-                result = this.GetChild("Welririx.AssetManagement.Building.BLDGServiceInspection", "InspectionKey", out baseComponent);
+                result = this.GetChild("Welririx.AssetManagement.Building.BLDGServiceInspection", "InspectionKey", ref baseComponent);
                 
                 if (result[0].Code == 30L) // New Record Found
                 {

@@ -24,7 +24,7 @@ namespace Welririx.Core.Business
 		private readonly List<DBRef> _idColumns = new List<DBRef>();
 		private readonly List<DBParentLinkage> _parentLinkages = new List<DBParentLinkage>();
 		private readonly Dictionary<string, IComponent> _children = new Dictionary<string, IComponent>();
-		private object _userInfo;
+		private UserInfo _userInfo;
 
 		public event PropertyChangedEventHandler PropertyChanged;
 
@@ -87,7 +87,7 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>The user the component was created for by the application server.</summary>
-		public object UserInfo
+		public UserInfo UserInfo
 		{
 			get { return _userInfo; }
 			set { _userInfo = value; }

@@ -13,7 +13,7 @@ using Welririx.Core.Data;
 namespace Welririx.Core.Business
 {
 	[Serializable]
-	public abstract class ComponentCollection : Component, IEnumerable
+	public abstract partial class ComponentCollection : Component, IEnumerable
 	{
 		private readonly List<IComponent> _items = new List<IComponent>();
 

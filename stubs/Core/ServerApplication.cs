@@ -7,7 +7,7 @@ namespace Welririx.Core
 {
 	/// <summary>The user that the application server creates components for.</summary>
 	[Serializable]
-	public class UserInfo
+	public partial class UserInfo
 	{
 		public UserInfo(string userName)
 		{
@@ -33,7 +33,7 @@ namespace Welririx.Core
 			if (type == null) throw new ArgumentException("No component has the moniker " + moniker + ".", "moniker");
 			object created = Activator.CreateInstance(type);
 			Component component = created as Component;
-			if (component != null) component.UserInfo = userInfo;
+			if (component != null) component.UserInfo = userInfo as UserInfo;
 			return (IComponent)created;
 		}
 

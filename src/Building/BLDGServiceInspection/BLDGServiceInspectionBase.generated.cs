@@ -7,83 +7,45 @@ using Welririx.Core.Security.Server;
 namespace Welririx.AssetManagement.Building
 {
 	#region BLDGServiceInspectionBase Component
-  [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0")]
 	public abstract partial class BLDGServiceInspectionBase : Welririx.Core.Business.Component,IBLDGServiceInspectionBase
 	{
-		protected static SchemaTable m_SchemaTable = null;
-		private static object m_SchemaTableSync = new object();
 
 		#region Public Properties
 
-		public virtual IAsset Asset{ get; set;}
 
-		public virtual double AssetLength{ get; set;}
 
-		public virtual string AssetLengthUOM{ get; set;}
 
-		public virtual double AssetWidth{ get; set;}
 
-		public virtual string AssetWidthUOM{ get; set;}
 
-		public virtual Welririx.Resources.IEmployee AssignedTo{ get; set;}
 
-		public virtual Welririx.Resources.IBudgetNumber BudgetNumber{ get; set;}
 
-		public virtual IBuildingFloor BuildingFloor{ get; set;}
 
-		public virtual IBuildingRoom BuildingRoom{ get; set;}
 
-		public virtual bool CancelInspection{ get; set;}
 
-		public virtual string Comments{ get; set;}
 
-		public virtual Welririx.Resources.IEmployee CompletedBy{ get; set;}
 
-		public virtual DateTime CompletedDateTime{ get; set;}
 
-		public virtual DateTime ExpireDate{ get; set;}
 
-		public virtual IGroupInspection GroupInspection{ get; set;}
 
-		public virtual IGroupInspectionSchedule GroupInspectionSchedule{ get; set;}
 
-		public virtual Welririx.Resources.IEmployee InitiatedBy{ get; set;}
 
-		public virtual DateTime InitiatedDateTime{ get; set;}
 
-		public virtual IBLDGServiceInspectionAttachmentCollection InspectionAttachments { get {return (IBLDGServiceInspectionAttachmentCollection) m_collectionFactory.GetChildComponent(this,GetType(),"InspectionAttachments");} }
 
-		public virtual int InspectionNumber{ get; set;}
 
-		public virtual IInspectionSchedule InspectionSchedule{ get; set;}
 
-		public virtual IAssetSource InspectionSource{ get; set;}
 
-		public virtual IBLDGServiceInspectionType InspectionType{ get; set;}
 
-		public virtual IBLDGServiceInspectionObservationCollection Observations { get {return (IBLDGServiceInspectionObservationCollection) m_collectionFactory.GetChildComponent(this,GetType(),"Observations");} }
 
-		public virtual InspectionObservation ObservationSetting{ get; set;}
 
-		public virtual Welririx.Planning.IPlan PlanKey{ get; set;}
 
-		public virtual IAssetPriority Priority{ get; set;}
 
-		public virtual IAssetProblem Problem{ get; set;}
 
-		public virtual IAssetProject Project{ get; set;}
 
-		public virtual string ReferenceNumber{ get; set;}
 
-		public virtual IAssetResponsibility Responsibility{ get; set;}
 
-		public virtual IBLDGInspectionSampleUnitCollection SampleUnits { get {return (IBLDGInspectionSampleUnitCollection) m_collectionFactory.GetChildComponent(this,GetType(),"SampleUnits");} }
 
-		public virtual DateTime ScheduledDateTime{ get; set;}
 
-		public virtual DateTime StartDateTime{ get; set;}
 
-		public virtual bool UsesComponents{ get; set;}
 
 		#endregion Public Properties
 

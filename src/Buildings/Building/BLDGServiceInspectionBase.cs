@@ -15,7 +15,6 @@ namespace Welririx.AssetManagement.Building
 	/// <summary>
 	/// A base class for <see cref="BLDGServiceInspection"/>.
 	/// </summary>
-	[GeneratedCode("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]
 	public abstract partial class BLDGServiceInspectionBase : Component, IBLDGServiceInspectionBase
 	{
 		private BLDGServiceInspectionBaseData _bLDGServiceInspectionBaseData = new BLDGServiceInspectionBaseData();

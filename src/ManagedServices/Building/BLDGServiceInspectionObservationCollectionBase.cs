@@ -14,7 +14,7 @@ namespace Welririx.AssetManagement.Building
     /// Implements the methods for the BLDGServiceInspectionObservationCollection in the database.
     /// </summary>
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class BLDGServiceInspectionObservationCollectionBase : ComponentCollection, IBLDGServiceInspectionObservationCollectionBase
+    public class BLDGServiceInspectionObservationCollectionBase : Welririx.Core.Business.ComponentCollection, IBLDGServiceInspectionObservationCollectionBase
     {
         #region member variables
 

@@ -20,7 +20,7 @@ namespace Welririx.AssetManagement.Building
     using Welririx.Core.Utility;
 
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class BLDGServiceInspectionCollectionBase : ComponentCollection, IBLDGServiceInspectionCollectionBase
+    public class BLDGServiceInspectionCollectionBase : Welririx.Core.Business.ComponentCollection, IBLDGServiceInspectionCollectionBase
     {
         
 		private BLDGServiceInspectionBase.BLDGServiceInspectionBaseData _bLDGServiceInspectionBaseData = new BLDGServiceInspectionBase.BLDGServiceInspectionBaseData();
