@@ -72,7 +72,7 @@ namespace Welririx.AssetManagement
 			public int ASSETINSPKEY;
 			public int INSPKEY;
 			public int COMPKEY;
-			public string ASSETTYPE;
+			public int ASSETTYPE;
 			public AssetInspectionSource SOURCE;
 			public string ASSIGNTO;
 			public string COMPBY;
@@ -148,8 +148,8 @@ namespace Welririx.AssetManagement
 
 		public IAssetType AssetType
 		{
-			get { return (IAssetType)Child("Welririx.AssetManagement.AssetType", "AssetType", c => ((IAssetType)c).Code = _data.ASSETTYPE); }
-			set { SetChild("Welririx.AssetManagement.AssetType", "AssetType", value); _data.Set("ASSETTYPE", value == null ? null : value.Code); }
+			get { return (IAssetType)Child("Welririx.AssetManagement.AssetType", "AssetType", c => ((IAssetTypeBase)c).AssetType = _data.ASSETTYPE); }
+			set { SetChild("Welririx.AssetManagement.AssetType", "AssetType", value); _data.Set("ASSETTYPE", value == null ? NullDefault.IntDefault : value.AssetType); }
 		}
 
 		public IEmployee AssignedTo
