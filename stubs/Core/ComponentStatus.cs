@@ -1,13 +1,14 @@
 // Stand-in for the maker's framework (Welririx.Core.Data.ComponentProcessStatus and
 // Component.ComponentStatus): what a component is doing. While it is being added its key may still be
-// empty, which the generated CheckAllRequired allows. The generated files name that state diversely
-// (Adding, Add, Added, Creating, InsertPending, Located, NonPersistent, Original); and the check that
-// its children are complete.
+// empty, which the generated CheckAllRequired allows; the generated files name this state Adding, Add,
+// Added, Creating, InsertPending, Located, NonPersistent or Original. And the check that its children
+// are complete.
 namespace Welririx.Core.Data
 {
 	public enum ComponentProcessStatus
 	{
 		None = 0,
+		Loaded = 0,
 		Adding = 1,
 		Add = 1,
 		Added = 1,
