@@ -17,6 +17,7 @@ namespace Welririx.AssetManagement.Building
 	{
 		int Asset { get; set; }
 		int InspectionType { get; set; }
+		bool AutoLoad { get; set; }
 	}
 
 	/// <summary>The generated members of a collection of BLDGServiceInspection.</summary>

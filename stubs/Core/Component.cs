@@ -112,12 +112,12 @@ namespace Welririx.Core.Business
 
 		public virtual object GetDataValue(string name)
 		{
-			return null;
+			return ColumnValues.Get(this, name);
 		}
 
 		public virtual Result SetDataValue(string name, object value)
 		{
-			return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "column", Convert.ToString(value)));
+			return ColumnValues.Set(this, name, value);
 		}
 
 		public virtual void SetDefaultValues()
