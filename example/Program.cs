@@ -44,6 +44,41 @@ namespace Welririx.Building.Example
 				Console.WriteLine("  " + each.Code + "  " + each.Description);
 			#endregion
 
+			#region Buildings, floors and rooms
+			IBuildingArea area = New<IBuildingArea>("BuildingArea");
+			area.Code = "NORTH";
+			area.Description = "North side";
+			Print("Add building area NORTH", area.Add());
+
+			Welririx.AssetManagement.Building.Building building = New<Welririx.AssetManagement.Building.Building>("Building");
+			building.SetDataValue("UNITID", "CITYHALL");
+			building.Area = area;
+			Print("Add building CITYHALL", building.Add());
+
+			BuildingFloor floor = New<BuildingFloor>("BuildingFloor");
+			floor.SetDataValue("COMPKEY", building.AssetKey);
+			floor.FloorID = "GROUND";
+			floor.Position = 1;
+			Print("Add floor GROUND", floor.Add());
+
+			BuildingRoom room = New<BuildingRoom>("BuildingRoom");
+			room.SetDataValue("COMPKEY", building.AssetKey);
+			room.SetDataValue("FLOORKEY", floor.FloorDetailKey);
+			room.RoomID = "G01";
+			room.Description = "Front desk";
+			Print("Add room G01", room.Add());
+
+			Welririx.AssetManagement.Building.Building loadedBuilding = New<Welririx.AssetManagement.Building.Building>("Building");
+			loadedBuilding.AssetKey = building.AssetKey;
+			Print("Load building " + building.AssetKey, loadedBuilding.LoadByKey());
+			Console.WriteLine("  unit id: " + loadedBuilding.GetDataValue("UNITID") + ", area: " + loadedBuilding.Area.Code + ", asset type: " + loadedBuilding.AssetType.AssetType);
+			BuildingRoomCollection rooms = New<BuildingRoomCollection>("BuildingRoomCollection");
+			rooms.Building = building.AssetKey;
+			Print("Load its rooms", rooms.Load());
+			foreach (BuildingRoom each in rooms)
+				Console.WriteLine("  floor " + each.Floor.FloorDetailKey + " (" + ((BuildingFloor)each.Floor).FloorID + "), room " + each.RoomID + "  " + each.Description);
+			#endregion
+
 			Database.Close();
 			return 0;
 		}
