@@ -233,8 +233,10 @@ namespace Welririx.Core.Business
 
 		protected virtual Result AddInternal()
 		{
+			ComponentStatus = ComponentProcessStatus.Adding;
 			Result result = CheckAllRequired();
 			if (result.IsSuccess) result = result.Add(CheckChildrenInDatabase());
+			ComponentStatus = ComponentProcessStatus.None;
 			if (!result.IsSuccess) return result;
 			SchemaTable table;
 			result = GetTheSchemaTable(out table);

@@ -1,20 +1,17 @@
 // Stand-in for the maker's framework (Welririx.Core.Data.ComponentProcessStatus and
-// Component.ComponentStatus): whether a component is new (not yet stored, so its number key may
-// still be empty: the generated files name this state Adding, Add, Added, Creating, InsertPending,
-// Located, NonPersistent or Original) or loaded from its row; and the check that its children are complete.
+// Component.ComponentStatus): what a component is doing. While it is being added its key may still be
+// empty, which the generated CheckAllRequired allows. The generated files name that state diversely.
 namespace Welririx.Core.Data
 {
 	public enum ComponentProcessStatus
 	{
-		Adding = 0,
-		Add = 0,
-		Added = 0,
-		Creating = 0,
-		InsertPending = 0,
-		Located = 0,
-		NonPersistent = 0,
-		Original = 0,
-		Loaded = 1
+		None = 0,
+		Adding = 1,
+		Add = 1,
+		NonPersistent = 1,
+		InsertPending = 1,
+		Original = 1,
+		Added = 1
 	}
 }
 
@@ -22,16 +19,7 @@ namespace Welririx.Core.Business
 {
 	public abstract partial class Component
 	{
-		/// <summary>Loaded once the component's row was read or written; new before.</summary>
-		public Data.ComponentProcessStatus ComponentStatus
-		{
-			get { return IsLoaded ? Data.ComponentProcessStatus.Loaded : Data.ComponentProcessStatus.Adding; }
-		}
-
-		/// <summary>Checks the children that the component holds; a component without required children has none to check.</summary>
-		protected virtual Result CheckChildrenAreComplete()
-		{
-			return Result.Success;
-		}
+		/// <summary>What the component is doing: Adding while Add checks it.</summary>
+		public Welririx.Core.Data.ComponentProcessStatus ComponentStatus { get; protected set; }
 	}
 }

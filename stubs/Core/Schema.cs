@@ -86,7 +86,7 @@ namespace Welririx.Core.Data
 		/// <summary>Referenced component as "ProductFamily.CommonID".</summary>
 		public string FKeyAsCommonID;
 		public string FKeyColName;
-		/// <summary>Table that hands out the column's new key values.</summary>
+		/// <summary>Sequence table that numbers a key column.</summary>
 		public string RefTable;
 	}
 
