@@ -79,6 +79,23 @@ namespace Welririx.Building.Example
 				Console.WriteLine("  floor " + each.Floor.FloorDetailKey + " (" + ((BuildingFloor)each.Floor).FloorID + "), room " + each.RoomID + "  " + each.Description);
 			#endregion
 
+			#region Service inspections
+			BLDGServiceInspectionType inspectionType = New<BLDGServiceInspectionType>("BLDGServiceInspectionType");
+			inspectionType.InspectionType = "ROOF";
+			inspectionType.Description = "Roof inspection";
+			Print("Add inspection type ROOF", inspectionType.Add());
+
+			BLDGServiceInspection inspection = New<BLDGServiceInspection>("BLDGServiceInspection");
+			inspection.Asset = building;
+			inspection.InspectionType = inspectionType;
+			inspection.Comments = "Gutters blocked";
+			Print("Add inspection of CITYHALL", inspection.Add());
+			IBLDGServiceInspectionCollection inspections = building.ServiceInspections;
+			Print("Load its inspections", ((IReadOnlyComponent)inspections).Load());
+			foreach (BLDGServiceInspection each in inspections)
+				Console.WriteLine("  inspection " + each.InspectionNumber + "  " + each.InspectionType.InspectionType + "  " + each.Comments);
+			#endregion
+
 			Database.Close();
 			return 0;
 		}
