@@ -97,16 +97,6 @@ namespace Welririx.AssetManagement.Building.Tests
 		}
 
 		[Fact]
-		public void SchemaTableDescribesTheCodeTable()
-		{
-			Welririx.Core.Data.SchemaTable table;
-			Assert.True(BuildingTypeBase.GetSchemaTable(out table).IsSuccess);
-			Assert.Equal("BUILDINGTYPE", table.Name);
-			Assert.Equal(new[] { "CODE" }, table.PrimaryKeyColl);
-			Assert.Equal("Description", table.Columns["DESCRIPT"].CommonID);
-		}
-
-		[Fact]
 		public void CodesStayInTheDatabaseFileAfterItCloses()
 		{
 			Assert.True(NewCode("BuildingOwnership", "CITY", "City owned").Add().IsSuccess);

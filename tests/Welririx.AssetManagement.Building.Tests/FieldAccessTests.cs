@@ -44,5 +44,19 @@ namespace Welririx.AssetManagement.Building.Tests
 				Assert.IsNotType<Version>(component.GetDataValue(column.Name));
 			}
 		}
+
+		[Fact]
+		public void SchemaTableAndRelationsDescribeTheTable()
+		{
+			SchemaTable table;
+			Assert.True(BuildingFloorBase.GetSchemaTable(out table).IsSuccess);
+			Assert.Equal("Welririx.AssetManagement.Building.BuildingFloor", table.Moniker);
+			Assert.Contains("AREAUM", table.Columns.Select(c => c.Name));
+
+			RelationPool relations = new RelationPool();
+			Assert.True(BuildingFloorBase.GetFKRelationships(ref relations).IsSuccess);
+			CRelation unit = relations.Values.Single(r => r.FromKey == "AREAUM");
+			Assert.Equal("AssetManagement.Building.BUILDINGUNITOFMEASURE", unit.ToProdFamAndTable);
+		}
 	}
 }
