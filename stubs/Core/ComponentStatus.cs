@@ -11,7 +11,9 @@ namespace Welririx.Core.Data
 		NonPersistent = 1,
 		InsertPending = 1,
 		Original = 1,
-		Added = 1
+		Added = 1,
+		Creating = 1,
+		Located = 1
 	}
 }
 
