@@ -106,6 +106,30 @@ namespace Welririx.AssetManagement.Building.Tests
 		}
 
 		[Fact]
+		public void TypeDetailLinksATypeToADetailAndIsListedByTheType()
+		{
+			BLDGServiceInspectionType type = NewType();
+			BLDGServiceInspectionDetail detail = New<BLDGServiceInspectionDetail>("BLDGServiceInspectionDetail");
+			detail.Title = "Roof edge";
+			Assert.True(detail.Add().IsSuccess);
+
+			BLDGServiceInspectionTypeDetail link = New<BLDGServiceInspectionTypeDetail>("BLDGServiceInspectionTypeDetail");
+			link.InspTypeKey = type;
+			link.ServiceInspDetailKey = detail;
+			Result added = link.Add();
+			Assert.True(added.IsSuccess, added.ToString());
+
+			IBLDGServiceInspectionTypeDetailCollection details = type.ServiceInspTypeDetailLinkType;
+			((IReadOnlyComponent)details).Load();
+			BLDGServiceInspectionTypeDetail found = Assert.Single(details.Cast<BLDGServiceInspectionTypeDetail>());
+			Assert.Equal(detail.ServiceInspDetailKey, found.ServiceInspDetailKey.ServiceInspDetailKey);
+
+			Assert.True(found.Delete().IsSuccess);
+			((IReadOnlyComponent)details).Load();
+			Assert.Empty(details.Cast<object>());
+		}
+
+		[Fact]
 		public void ObservationsAndSampleUnitsLoadBackThroughTheirCollections()
 		{
 			BLDGServiceInspection inspection = NewInspection(NewBuilding(), NewType());
