@@ -5,8 +5,6 @@ namespace AssetManagement { }
 namespace Attachments { }
 namespace PublicSector.Collections.List { }
 namespace System.Runtime.Remoting { }
-namespace Welririx { }
-namespace Welririx.AssetManagement { }
 namespace Welririx.AssetManagement.AsbuiltPermits { }
 namespace Welririx.AssetManagement.AssetInventory { }
 namespace Welririx.AssetManagement.AssetInventory.Concepts { }
@@ -18,7 +16,6 @@ namespace Welririx.AssetManagement.Attachment { }
 namespace Welririx.AssetManagement.Attachment.Util { }
 namespace Welririx.AssetManagement.Boundary { }
 namespace Welririx.AssetManagement.Boundary.ManyManys { }
-namespace Welririx.AssetManagement.Building { }
 namespace Welririx.AssetManagement.Building.resources { }
 namespace Welririx.AssetManagement.Business { }
 namespace Welririx.AssetManagement.Business.Concepts { }
@@ -42,8 +39,6 @@ namespace Welririx.AssetManagement.Concepts { }
 namespace Welririx.AssetManagement.Conditions { }
 namespace Welririx.AssetManagement.ConstructionReports { }
 namespace Welririx.AssetManagement.ContainerManagement { }
-namespace Welririx.AssetManagement.Core { }
-namespace Welririx.AssetManagement.Core.Business { }
 namespace Welririx.AssetManagement.Core.Business.MetaData { }
 namespace Welririx.AssetManagement.Core.Data { }
 namespace Welririx.AssetManagement.Core.Security { }
@@ -122,7 +117,6 @@ namespace Welririx.CommonServices.Business.Rules { }
 namespace Welririx.CommonServices.WebApi { }
 namespace Welririx.CommonServices.WebApi.Models { }
 namespace Welririx.Core.AccessControl { }
-namespace Welririx.Core.Attachments { }
 namespace Welririx.Core.Attributes.Spatial { }
 namespace Welririx.Core.Business.Business_Rules { }
 namespace Welririx.Core.Business.Calculations { }
@@ -145,7 +139,6 @@ namespace Welririx.Core.Data.Attributes { }
 namespace Welririx.Core.Data.Connections { }
 namespace Welririx.Core.Data.Filter { }
 namespace Welririx.Core.Data.Filtering { }
-namespace Welririx.Core.Data.Paging { }
 namespace Welririx.Core.Data.Search { }
 namespace Welririx.Core.Data.Selection { }
 namespace Welririx.Core.Data.Serialization { }
@@ -174,7 +167,6 @@ namespace Welririx.Core.MaterialsManagement.StandardUnitPrice { }
 namespace Welririx.Core.Messaging { }
 namespace Welririx.Core.OrderManagement { }
 namespace Welririx.Core.Policies { }
-namespace Welririx.Core.Prefs { }
 namespace Welririx.Core.Properties { }
 namespace Welririx.Core.Queries { }
 namespace Welririx.Core.Registry { }
@@ -228,8 +220,6 @@ namespace Welririx.Locales { }
 namespace Welririx.Multitenant.Data { }
 namespace Welririx.Multitenant.Processing.V3 { }
 namespace Welririx.Multitenant.Utils { }
-namespace Welririx.Planning { }
-namespace Welririx.Resources { }
 namespace Welririx.Security { }
 namespace Welririx.Security.SecurityPrincipal { }
 namespace Welririx.Security.and.More { }
@@ -243,4 +233,3 @@ namespace Welririx.Utility.Constants { }
 namespace Welririx.Utility.Enumerations { }
 namespace Welririx.Utility.Interfaces { }
 namespace Welririx.Utility.ValueObjects { }
-namespace Welririx.WorkManagement { }

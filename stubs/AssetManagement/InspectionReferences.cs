@@ -74,10 +74,6 @@ namespace Welririx.AssetManagement
 			public int INSPSCHEDKEY;
 			public int LASTINSPKEY;
 			public DateTime LASTINSPDATE;
-			public string ADDBY;
-			public DateTime ADDDTTM;
-			public string MODBY;
-			public DateTime MODDTTM;
 		}
 
 		private readonly InspectionScheduleData _data = new InspectionScheduleData();
@@ -130,11 +126,6 @@ namespace Welririx.AssetManagement
 		public class GroupInspectionData : ReferenceData<GroupInspectionData>
 		{
 			public int GROUPINSPKEY;
-			public string DESCRIPTION;
-			public string ADDBY;
-			public DateTime ADDDTTM;
-			public string MODBY;
-			public DateTime MODDTTM;
 		}
 
 		private readonly GroupInspectionData _data = new GroupInspectionData();
@@ -172,10 +163,6 @@ namespace Welririx.AssetManagement
 		{
 			public int GROUPSCHEDKEY;
 			public int GROUPINSPKEY;
-			public string ADDBY;
-			public DateTime ADDDTTM;
-			public string MODBY;
-			public DateTime MODDTTM;
 		}
 
 		private readonly GroupInspectionScheduleData _data = new GroupInspectionScheduleData();

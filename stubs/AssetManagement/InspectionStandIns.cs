@@ -1,7 +1,6 @@
 // Stand-in for the maker's framework pieces that the inspection stand-ins share: a state store whose
 // columns are its public fields, and the SchemaTable of a neighbouring module's table.
 using System;
-using System.Linq;
 using System.Reflection;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

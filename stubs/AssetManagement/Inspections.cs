@@ -15,7 +15,6 @@ namespace Welririx.AssetManagement
 	/// <summary>Which module's inspection a generic inspection row belongs to.</summary>
 	public enum AssetInspectionSource
 	{
-		Null = 0,
 		ServiceInspection = 'S'
 	}
 

@@ -22,10 +22,7 @@ namespace Welririx.Core.Attributes
 
 		public ClientVisibilityAttribute(ClientVisibility.VisibilityLevel level)
 		{
-			Level = level;
 		}
-
-		public ClientVisibility.VisibilityLevel Level { get; private set; }
 	}
 
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
@@ -33,9 +30,6 @@ namespace Welririx.Core.Attributes
 	{
 		public CodeDomCommentAttribute(params string[] comments)
 		{
-			Comments = comments;
 		}
-
-		public string[] Comments { get; private set; }
 	}
 }

@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Globalization;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Xml;
@@ -182,12 +181,6 @@ namespace Welririx.Core.Business
 		#region Schema
 
 		protected abstract Result GetTheSchemaTable(out SchemaTable oTable);
-
-		/// <summary>The schema of this component's row, as the data layer stores it.</summary>
-		public Result GetRowSchema(out SchemaTable oTable)
-		{
-			return GetTheSchemaTable(out oTable);
-		}
 
 		/// <summary>Adds the columns that a parent class keeps; a plain component has none.</summary>
 		protected virtual Result AppendParentClassColumnsToSchema(ref SchemaTable oTable)

@@ -56,7 +56,6 @@ namespace Welririx.Core
 		#region Fields
 
 		protected IComponentCodeData _componentCodeData;
-		private string _commonID;
 		private string _codeColumn;
 		private string _descriptionColumn;
 		private string _effectiveColumn;
@@ -78,7 +77,6 @@ namespace Welririx.Core
 		protected void Init(string table, string commonID, string codeColumn, string descriptionColumn, string effectiveColumn, string expireColumn)
 		{
 			m_sTableName = table;
-			_commonID = commonID;
 			_codeColumn = codeColumn;
 			_descriptionColumn = descriptionColumn;
 			_effectiveColumn = effectiveColumn;

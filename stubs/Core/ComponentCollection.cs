@@ -31,26 +31,12 @@ namespace Welririx.Core.Business
 		/// <summary>When set, the collection loads itself on first enumeration.</summary>
 		public bool AutoLoad { get; set; }
 
-		public override bool IsEffective
-		{
-			get { return true; }
-		}
-
 		public int Count
 		{
 			get
 			{
 				LoadIfAuto();
 				return _items.Count;
-			}
-		}
-
-		public IComponent this[int index]
-		{
-			get
-			{
-				LoadIfAuto();
-				return _items[index];
 			}
 		}
 

@@ -26,21 +26,19 @@ namespace Welririx.Core
 		public class EventHandlerData : ComponentData<EventHandlerData>
 		{
 			public int HANDLERKEY;
-			public string HANDLERNAME;
 
-			public EventHandlerData() : base(2)
+			public EventHandlerData() : base(1)
 			{
 			}
 
 			public override int GetColumnIndex(string name)
 			{
-				return Array.IndexOf(new[] { "HANDLERKEY", "HANDLERNAME" }, name.ToUpperInvariant());
+				return Array.IndexOf(new[] { "HANDLERKEY" }, name.ToUpperInvariant());
 			}
 
 			protected override void Copy(EventHandlerData from, EventHandlerData to)
 			{
 				to.HANDLERKEY = from.HANDLERKEY;
-				to.HANDLERNAME = from.HANDLERNAME;
 			}
 		}
 
@@ -96,7 +94,6 @@ namespace Welririx.Core
 		public override void SetDefaultValues()
 		{
 			_data.HANDLERKEY = NullDefault.IntDefault;
-			_data.HANDLERNAME = NullDefault.StringDefault;
 			base.SetDefaultValues();
 		}
 
@@ -106,7 +103,6 @@ namespace Welririx.Core
 			{
 				SchemaTable table = new SchemaTable { Name = "EVENTHANDLER", CommonID = "EventHandler", ProductFamily = "Core", HasNullRec = true, Moniker = "Welririx.Core.EventHandler", TableType = TableType.TABLE };
 				table.Columns.Add("HANDLERKEY", new SchemaColumn { Name = "HANDLERKEY", CommonID = "HandlerKey", DataType = "I", ParentObject = table, Key = "PRIMARY" });
-				table.Columns.Add("HANDLERNAME", new SchemaColumn { Name = "HANDLERNAME", CommonID = "HandlerName", DataType = "V", Length = 100, ParentObject = table });
 				table.PrimaryKeyColl.Add("HANDLERKEY");
 				m_SchemaTable = table;
 			}

@@ -91,11 +91,6 @@ namespace Welririx.Core
 			get { return _entries.Exists(e => e.Severity == ResultSeverity.NoDataFound); }
 		}
 
-		public int Count
-		{
-			get { return _entries.Count; }
-		}
-
 		/// <summary>Entry by position; an empty (successful) result reads as one success entry, code 0.</summary>
 		public ResultEntry this[int index]
 		{

@@ -51,11 +51,6 @@ namespace Welririx.Core.Data
 			get { return _columns.Find(c => string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase)); }
 		}
 
-		public int Count
-		{
-			get { return _columns.Count; }
-		}
-
 		public IEnumerator<SchemaColumn> GetEnumerator()
 		{
 			return _columns.GetEnumerator();
@@ -128,13 +123,6 @@ namespace Welririx.Core.Data
 	{
 		public DBParentLinkage(string column, string parentColumn, string parentTable)
 		{
-			Column = column;
-			ParentColumn = parentColumn;
-			ParentTable = parentTable;
 		}
-
-		public string Column { get; private set; }
-		public string ParentColumn { get; private set; }
-		public string ParentTable { get; private set; }
 	}
 }

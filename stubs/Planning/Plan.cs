@@ -24,11 +24,6 @@ namespace Welririx.Planning
 		public class PlanData : ReferenceData<PlanData>
 		{
 			public int PLANKEY;
-			public string DESCRIPTION;
-			public string ADDBY;
-			public DateTime ADDDTTM;
-			public string MODBY;
-			public DateTime MODDTTM;
 		}
 
 		private readonly PlanData _data = new PlanData();

@@ -25,9 +25,8 @@ namespace Welririx.Resources
 		public class BudgetNumberData : ComponentData<BudgetNumberData>
 		{
 			public int BUDGETNUMBERKEY;
-			public string BUDGETNUMBER;
 
-			public BudgetNumberData() : base(2)
+			public BudgetNumberData() : base(1)
 			{
 			}
 
@@ -36,7 +35,6 @@ namespace Welririx.Resources
 				switch (name.ToUpper())
 				{
 					case "BUDGETNUMBERKEY": return 0;
-					case "BUDGETNUMBER": return 1;
 				}
 				return -1;
 			}
@@ -44,7 +42,6 @@ namespace Welririx.Resources
 			protected override void Copy(BudgetNumberData from, BudgetNumberData to)
 			{
 				to.BUDGETNUMBERKEY = from.BUDGETNUMBERKEY;
-				to.BUDGETNUMBER = from.BUDGETNUMBER;
 			}
 		}
 
@@ -94,7 +91,6 @@ namespace Welririx.Resources
 			{
 				SchemaTable table = new SchemaTable { Name = "BUDGETNUMBER", CommonID = "BudgetNumber", ProductFamily = "Resources", HasNullRec = true, Moniker = "Welririx.Resources.BudgetNumber" };
 				table.Columns.Add("BUDGETNUMBERKEY", new SchemaColumn { Name = "BUDGETNUMBERKEY", CommonID = "BudgetNumberKey", DataType = "I", ParentObject = table });
-				table.Columns.Add("BUDGETNUMBER", new SchemaColumn { Name = "BUDGETNUMBER", CommonID = "Number", DataType = "V", Length = 30, ParentObject = table });
 				table.PrimaryKeyColl.Add("BUDGETNUMBERKEY");
 				m_SchemaTable = table;
 			}
@@ -110,7 +106,6 @@ namespace Welririx.Resources
 		public override void SetDefaultValues()
 		{
 			_data.BUDGETNUMBERKEY = NullDefault.IntDefault;
-			_data.BUDGETNUMBER = NullDefault.StringDefault;
 			base.SetDefaultValues();
 		}
 

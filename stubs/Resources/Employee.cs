@@ -25,9 +25,8 @@ namespace Welririx.Resources
 		public class EmployeeData : ComponentData<EmployeeData>
 		{
 			public string EMPID;
-			public string FULLNAME;
 
-			public EmployeeData() : base(2)
+			public EmployeeData() : base(1)
 			{
 			}
 
@@ -36,7 +35,6 @@ namespace Welririx.Resources
 				switch (name.ToUpper())
 				{
 					case "EMPID": return 0;
-					case "FULLNAME": return 1;
 				}
 				return -1;
 			}
@@ -44,7 +42,6 @@ namespace Welririx.Resources
 			protected override void Copy(EmployeeData from, EmployeeData to)
 			{
 				to.EMPID = from.EMPID;
-				to.FULLNAME = from.FULLNAME;
 			}
 		}
 
@@ -94,7 +91,6 @@ namespace Welririx.Resources
 			{
 				SchemaTable table = new SchemaTable { Name = "EMPLOYEE", CommonID = "Employee", ProductFamily = "Resources", HasNullRec = true, Moniker = "Welririx.Resources.Employee" };
 				table.Columns.Add("EMPID", new SchemaColumn { Name = "EMPID", CommonID = "EmployeeID", DataType = "V", Length = 20, ParentObject = table });
-				table.Columns.Add("FULLNAME", new SchemaColumn { Name = "FULLNAME", CommonID = "FullName", DataType = "V", Length = 60, ParentObject = table });
 				table.PrimaryKeyColl.Add("EMPID");
 				m_SchemaTable = table;
 			}
@@ -110,7 +106,6 @@ namespace Welririx.Resources
 		public override void SetDefaultValues()
 		{
 			_data.EMPID = NullDefault.StringDefault;
-			_data.FULLNAME = NullDefault.StringDefault;
 			base.SetDefaultValues();
 		}
 

@@ -24,11 +24,6 @@ namespace Welririx.WorkManagement
 		public class WorkOrderData : ReferenceData<WorkOrderData>
 		{
 			public int HISTKEY;
-			public string DESCRIPTION;
-			public string ADDBY;
-			public DateTime ADDDTTM;
-			public string MODBY;
-			public DateTime MODDTTM;
 		}
 
 		private readonly WorkOrderData _data = new WorkOrderData();
