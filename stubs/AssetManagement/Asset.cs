@@ -134,9 +134,7 @@ namespace Welririx.AssetManagement
 
 		private void Set(string column, object value)
 		{
-			RowStore.Field(_data, column).SetValue(_data, value);
-			_data.SetDirty(column);
-			if (IsEmptyValue(value)) _data.SetNull(column); else _data.SetNotNull(column);
+			ColumnValues.Set(this, column, value);
 		}
 
 		#endregion

@@ -14,37 +14,7 @@ namespace Welririx.AssetManagement
 	[Serializable]
 	public class AssetUnitOfMeasure : ComponentCode, IAssetUnitOfMeasure
 	{
-		[Serializable]
-		public class AssetUnitOfMeasureData : ComponentCodeData<AssetUnitOfMeasureData>
-		{
-			public AssetUnitOfMeasureData() : base(8)
-			{
-			}
-
-			public override int GetColumnIndex(string name)
-			{
-				switch (name.ToUpper())
-				{
-					case "ADDBY": return 0;
-					case "ADDDTTM": return 1;
-					case "CODE": return 2;
-					case "DESCRIPT": return 3;
-					case "EFFDATE": return 4;
-					case "EXPDATE": return 5;
-					case "MODBY": return 6;
-					case "MODDTTM": return 7;
-				}
-				return -1;
-			}
-
-			protected override void Copy(AssetUnitOfMeasureData from, AssetUnitOfMeasureData to)
-			{
-				to.ADDBY = from.ADDBY; to.ADDDTTM = from.ADDDTTM; to.CODE = from.CODE; to.DESCRIPT = from.DESCRIPT;
-				to.EFFDATE = from.EFFDATE; to.EXPDATE = from.EXPDATE; to.MODBY = from.MODBY; to.MODDTTM = from.MODDTTM;
-			}
-		}
-
-		private readonly AssetUnitOfMeasureData _data = new AssetUnitOfMeasureData();
+		private readonly AssetCodeComponent.AssetCodeData _data = new AssetCodeComponent.AssetCodeData();
 		private static SchemaTable m_SchemaTable;
 
 		public AssetUnitOfMeasure()
@@ -73,30 +43,10 @@ namespace Welririx.AssetManagement
 			get { return _data; }
 		}
 
-		public override Result SetDataValue(string name, object value)
-		{
-			System.Reflection.FieldInfo field = RowStore.Field(_data, name);
-			if (field == null || value == null || !field.FieldType.IsInstanceOfType(value)) return base.SetDataValue(name, value);
-			if (!Equals(field.GetValue(_data), value))
-			{
-				if (field.Name == "CODE") IsLoaded = false;
-				field.SetValue(_data, value);
-				_data.SetDirty(field.Name);
-			}
-			if (IsEmptyValue(value)) _data.SetNull(field.Name); else _data.SetNotNull(field.Name);
-			return Result.Success;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			if (m_SchemaTable == null)
-			{
-				SchemaTable table = new SchemaTable { Name = "ASSETUOM", CommonID = "AssetUnitOfMeasure", ProductFamily = "AssetManagement", HasNullRec = true, Moniker = "Welririx.AssetManagement.AssetUnitOfMeasure" };
-				foreach (string[] c in new[] { new[] { "ADDBY", "V" }, new[] { "ADDDTTM", "T" }, new[] { "CODE", "V" }, new[] { "DESCRIPT", "V" }, new[] { "EFFDATE", "T" }, new[] { "EXPDATE", "T" }, new[] { "MODBY", "V" }, new[] { "MODDTTM", "T" } })
-					table.Columns.Add(c[0], new SchemaColumn { Name = c[0], DataType = c[1], ParentObject = table });
-				table.PrimaryKeyColl.Add("CODE");
-				m_SchemaTable = table;
-			}
+				m_SchemaTable = InspectionTypeObservationGroup.CodeTable("ASSETUOM", "AssetUnitOfMeasure", "AssetManagement", "Welririx.AssetManagement.AssetUnitOfMeasure");
 			oTable = m_SchemaTable;
 			return Result.Success;
 		}

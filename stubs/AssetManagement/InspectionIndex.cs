@@ -104,11 +104,6 @@ namespace Welririx.AssetManagement
 			return ColumnValues.Get(this, name);
 		}
 
-		public override Result SetDataValue(string name, object value)
-		{
-			return ColumnValues.Set(this, name, value);
-		}
-
 		public override void SetDefaultValues()
 		{
 			_data.INSPNDXKEY = NullDefault.IntDefault;
@@ -149,30 +144,7 @@ namespace Welririx.AssetManagement
 	[Serializable]
 	public class InspectionTypeObservationGroup : ComponentCode, IInspectionTypeObservationGroup
 	{
-		[Serializable]
-		public class InspectionTypeObservationGroupData : ComponentCodeData<InspectionTypeObservationGroupData>
-		{
-			private static readonly string[] Columns = { "ADDBY", "ADDDTTM", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE", "MODBY", "MODDTTM" };
-
-			public InspectionTypeObservationGroupData() : base(8)
-			{
-			}
-
-			public override int GetColumnIndex(string name)
-			{
-				return Array.IndexOf(Columns, name.ToUpperInvariant());
-			}
-
-			protected override void Copy(InspectionTypeObservationGroupData from, InspectionTypeObservationGroupData to)
-			{
-				to.CODE = from.CODE;
-				to.DESCRIPT = from.DESCRIPT;
-				to.EFFDATE = from.EFFDATE;
-				to.EXPDATE = from.EXPDATE;
-			}
-		}
-
-		private readonly InspectionTypeObservationGroupData _data = new InspectionTypeObservationGroupData();
+		private readonly AssetCodeComponent.AssetCodeData _data = new AssetCodeComponent.AssetCodeData();
 		private static SchemaTable m_SchemaTable;
 
 		public InspectionTypeObservationGroup()
@@ -211,11 +183,6 @@ namespace Welririx.AssetManagement
 			return ColumnValues.Get(this, name);
 		}
 
-		public override Result SetDataValue(string name, object value)
-		{
-			return ColumnValues.Set(this, name, value);
-		}
-
 		public override void SetDefaultValues()
 		{
 			_data.CODE = NullDefault.StringDefault;
@@ -238,7 +205,7 @@ namespace Welririx.AssetManagement
 			return GetSchemaTable(out oTable);
 		}
 
-		/// <summary>The schema of a code table of this module: code, description, dates and stamps.</summary>
+		/// <summary>The schema of a code table of this module: code, description, dates and stamps (shared by its code tables).</summary>
 		internal static SchemaTable CodeTable(string name, string commonID, string family, string moniker)
 		{
 			SchemaTable table = new SchemaTable { Name = name, CommonID = commonID, ProductFamily = family, HasNullRec = true, Moniker = moniker, TableType = TableType.CODETABLE };

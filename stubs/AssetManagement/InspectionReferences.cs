@@ -92,19 +92,19 @@ namespace Welririx.AssetManagement
 		public int InspectionScheduleKey
 		{
 			get { return _data.INSPSCHEDKEY; }
-			set { _data.Set("INSPSCHEDKEY", value); IsLoaded = false; }
+			set { SetDataValue("INSPSCHEDKEY", value); }
 		}
 
 		public int LastInspection
 		{
 			get { if (CanAutoLoad("LASTINSPKEY")) LoadByKey(); return _data.LASTINSPKEY; }
-			set { _data.Set("LASTINSPKEY", value); }
+			set { SetDataValue("LASTINSPKEY", value); }
 		}
 
 		public DateTime LastInspectionDate
 		{
 			get { if (CanAutoLoad("LASTINSPDATE")) LoadByKey(); return _data.LASTINSPDATE; }
-			set { _data.Set("LASTINSPDATE", value); }
+			set { SetDataValue("LASTINSPDATE", value); }
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
@@ -144,7 +144,7 @@ namespace Welririx.AssetManagement
 		public int GroupInspectionKey
 		{
 			get { return _data.GROUPINSPKEY; }
-			set { _data.Set("GROUPINSPKEY", value); IsLoaded = false; }
+			set { SetDataValue("GROUPINSPKEY", value); }
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
@@ -181,7 +181,7 @@ namespace Welririx.AssetManagement
 		public int GroupInspectionScheduleKey
 		{
 			get { return _data.GROUPSCHEDKEY; }
-			set { _data.Set("GROUPSCHEDKEY", value); IsLoaded = false; }
+			set { SetDataValue("GROUPSCHEDKEY", value); }
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

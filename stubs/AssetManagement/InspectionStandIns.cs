@@ -1,5 +1,6 @@
 // Stand-in for the maker's framework pieces that the inspection stand-ins share: a state store whose
-// columns are its public fields, and the SchemaTable of a neighbouring module's table.
+// columns are its public fields, with the SchemaTable of a neighbouring module's table made from them,
+// and the base of the Asset Management code tables, whose state store the other code tables use too.
 using System;
 using System.Reflection;
 using Welririx.Core.Business;
@@ -25,14 +26,6 @@ namespace Welririx.AssetManagement
 		protected override void Copy(T from, T to)
 		{
 			foreach (FieldInfo field in _fields) field.SetValue(to, field.GetValue(from));
-		}
-
-		/// <summary>Sets a column and marks it dirty and not null.</summary>
-		public void Set(string column, object value)
-		{
-			_fields[GetColumnIndex(column)].SetValue(this, value);
-			SetDirty(column);
-			SetNotNull(column);
 		}
 
 		/// <summary>The table of these columns: V text, I integer, F float, T date; the key first.</summary>
@@ -77,10 +70,12 @@ namespace Welririx.AssetManagement
 
 		private readonly AssetCodeData _data = new AssetCodeData();
 		private readonly string _table;
+		private readonly string _commonID;
 
 		protected AssetCodeComponent(string table, string commonID)
 		{
 			_table = table;
+			_commonID = commonID;
 			_componentCodeData = _data;
 			Init(table, commonID, "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
 		}
@@ -100,29 +95,9 @@ namespace Welririx.AssetManagement
 			get { return EffectiveDate <= DateTime.Now && (IsEmptyValue(ExpireDate) || ExpireDate > DateTime.Now); }
 		}
 
-		public override Welririx.Core.Result SetDataValue(string name, object value)
-		{
-			FieldInfo field = typeof(AssetCodeData).GetField(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-			if (field == null || (value != null && !field.FieldType.IsInstanceOfType(value)))
-				return base.SetDataValue(name, value);
-			field.SetValue(_data, value);
-			_data.SetDirty(field.Name);
-			if (IsEmptyValue(value)) _data.SetNull(field.Name); else _data.SetNotNull(field.Name);
-			return Welririx.Core.Result.Success;
-		}
-
-		public override object GetDataValue(string name)
-		{
-			FieldInfo field = typeof(AssetCodeData).GetField(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-			return field == null ? null : field.GetValue(_data);
-		}
-
 		protected override Welririx.Core.Result GetTheSchemaTable(out SchemaTable oTable)
 		{
-			oTable = new SchemaTable { Name = _table, ProductFamily = "AssetManagement", HasNullRec = true };
-			foreach (string column in new[] { "CODE", "DESCRIPT", "EFFDATE", "EXPDATE", "ADDBY", "ADDDTTM", "MODBY", "MODDTTM" })
-				oTable.Columns.Add(column, new SchemaColumn { Name = column, DataType = column.EndsWith("DTTM") || column.EndsWith("DATE") ? "T" : "V", ParentObject = oTable });
-			oTable.PrimaryKeyColl.Add("CODE");
+			oTable = InspectionTypeObservationGroup.CodeTable(_table, _commonID, "AssetManagement", GetType().FullName);
 			return Welririx.Core.Result.Success;
 		}
 	}

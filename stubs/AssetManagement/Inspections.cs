@@ -114,18 +114,18 @@ namespace Welririx.AssetManagement
 
 		#region Columns
 
-		public int InspectionNumber { get { return _data.INSPKEY; } set { _data.Set("INSPKEY", value); } }
-		public string CompletedBy { get { return _data.COMPBY; } set { _data.Set("COMPBY", value); } }
-		public DateTime CompletedDateTime { get { return _data.COMPDTTM; } set { _data.Set("COMPDTTM", value); } }
-		public int GroupInspection { get { return _data.GROUPINSPKEY; } set { _data.Set("GROUPINSPKEY", value); } }
-		public string InspectionType { get { return _data.INSPTYPE; } set { _data.Set("INSPTYPE", value); } }
-		public string Responsibility { get { return _data.RESPONSIBILITY; } set { _data.Set("RESPONSIBILITY", value); } }
-		public DateTime ScheduledDateTime { get { return _data.SCHEDDTTM; } set { _data.Set("SCHEDDTTM", value); } }
-		public AssetInspectionSource Source { get { return _data.SOURCE; } set { _data.Set("SOURCE", value); } }
-		public DateTime StartDateTime { get { return _data.STARTDTTM; } set { _data.Set("STARTDTTM", value); } }
-		public bool CancelInspection { get { return _data.CANCELINSP == "Y"; } set { _data.Set("CANCELINSP", value ? "Y" : "N"); } }
-		public DateTime InitiatedDateTime { get { return _data.INITDTTM; } set { _data.Set("INITDTTM", value); } }
-		public string ReferenceNumber { get { return _data.REFERENCENO; } set { _data.Set("REFERENCENO", value); } }
+		public int InspectionNumber { get { return _data.INSPKEY; } set { SetDataValue("INSPKEY", value); } }
+		public string CompletedBy { get { return _data.COMPBY; } set { SetDataValue("COMPBY", value); } }
+		public DateTime CompletedDateTime { get { return _data.COMPDTTM; } set { SetDataValue("COMPDTTM", value); } }
+		public int GroupInspection { get { return _data.GROUPINSPKEY; } set { SetDataValue("GROUPINSPKEY", value); } }
+		public string InspectionType { get { return _data.INSPTYPE; } set { SetDataValue("INSPTYPE", value); } }
+		public string Responsibility { get { return _data.RESPONSIBILITY; } set { SetDataValue("RESPONSIBILITY", value); } }
+		public DateTime ScheduledDateTime { get { return _data.SCHEDDTTM; } set { SetDataValue("SCHEDDTTM", value); } }
+		public AssetInspectionSource Source { get { return _data.SOURCE; } set { SetDataValue("SOURCE", value); } }
+		public DateTime StartDateTime { get { return _data.STARTDTTM; } set { SetDataValue("STARTDTTM", value); } }
+		public bool CancelInspection { get { return _data.CANCELINSP == "Y"; } set { SetDataValue("CANCELINSP", value ? "Y" : "N"); } }
+		public DateTime InitiatedDateTime { get { return _data.INITDTTM; } set { SetDataValue("INITDTTM", value); } }
+		public string ReferenceNumber { get { return _data.REFERENCENO; } set { SetDataValue("REFERENCENO", value); } }
 
 		#endregion
 
@@ -148,7 +148,7 @@ namespace Welririx.AssetManagement
 		public IAssetType AssetType
 		{
 			get { return (IAssetType)Child("Welririx.AssetManagement.AssetType", "AssetType", c => ((IAssetTypeBase)c).AssetType = _data.ASSETTYPE); }
-			set { SetChild("Welririx.AssetManagement.AssetType", "AssetType", value); _data.Set("ASSETTYPE", value == null ? NullDefault.IntDefault : value.AssetType); }
+			set { SetChild("Welririx.AssetManagement.AssetType", "AssetType", value); SetDataValue("ASSETTYPE", value == null ? NullDefault.IntDefault : value.AssetType); }
 		}
 
 		public IEmployee AssignedTo
@@ -169,34 +169,34 @@ namespace Welririx.AssetManagement
 		public IAssetProblem Problem
 		{
 			get { return (IAssetProblem)Child("Welririx.AssetManagement.AssetProblem", "Problem", c => ((IAssetProblem)c).Code = _data.PROBLEM); }
-			set { SetChild("Welririx.AssetManagement.AssetProblem", "Problem", value); _data.Set("PROBLEM", value == null ? null : value.Code); }
+			set { SetChild("Welririx.AssetManagement.AssetProblem", "Problem", value); SetDataValue("PROBLEM", value == null ? null : value.Code); }
 		}
 
 		public IAssetPriority Priority
 		{
 			get { return (IAssetPriority)Child("Welririx.AssetManagement.AssetPriority", "Priority", c => ((IAssetPriority)c).Code = _data.PRIORITY); }
-			set { SetChild("Welririx.AssetManagement.AssetPriority", "Priority", value); _data.Set("PRIORITY", value == null ? null : value.Code); }
+			set { SetChild("Welririx.AssetManagement.AssetPriority", "Priority", value); SetDataValue("PRIORITY", value == null ? null : value.Code); }
 		}
 
 		public IAssetProject Project
 		{
 			get { return (IAssetProject)Child("Welririx.AssetManagement.AssetProject", "Project", c => ((IAssetProject)c).Code = _data.PROJECT); }
-			set { SetChild("Welririx.AssetManagement.AssetProject", "Project", value); _data.Set("PROJECT", value == null ? null : value.Code); }
+			set { SetChild("Welririx.AssetManagement.AssetProject", "Project", value); SetDataValue("PROJECT", value == null ? null : value.Code); }
 		}
 
 		public IAssetSource InspectionSource
 		{
 			get { return (IAssetSource)Child("Welririx.AssetManagement.AssetSource", "InspectionSource", c => ((IAssetSource)c).Code = _data.INSPSOURCE); }
-			set { SetChild("Welririx.AssetManagement.AssetSource", "InspectionSource", value); _data.Set("INSPSOURCE", value == null ? null : value.Code); }
+			set { SetChild("Welririx.AssetManagement.AssetSource", "InspectionSource", value); SetDataValue("INSPSOURCE", value == null ? null : value.Code); }
 		}
 
 		/// <summary>Copies the keys that callers set on the referenced components into the row.</summary>
 		private void TakeReferenceKeys()
 		{
-			_data.Set("COMPKEY", Asset.AssetKey);
-			_data.Set("ASSIGNTO", AssignedTo.EmployeeID);
-			_data.Set("INITBY", InitiatedBy.EmployeeID);
-			_data.Set("BUDGETNUMBER", BudgetNumber.BudgetNumberKey);
+			SetDataValue("COMPKEY", Asset.AssetKey);
+			SetDataValue("ASSIGNTO", AssignedTo.EmployeeID);
+			SetDataValue("INITBY", InitiatedBy.EmployeeID);
+			SetDataValue("BUDGETNUMBER", BudgetNumber.BudgetNumberKey);
 		}
 
 		/// <summary>Forgets the referenced components, so that they follow the row just read.</summary>

@@ -110,40 +110,8 @@ namespace Welririx.Core.Attachments
 
 		public override object GetDataValue(string name)
 		{
-			switch (name.ToUpperInvariant())
-			{
-				case "ATTCHMTKEY": return _data.ATTCHMTKEY;
-				case "FILENAME": return FileName;
-				default: return base.GetDataValue(name);
-			}
-		}
-
-		public override Result SetDataValue(string name, object value)
-		{
-			string column = name.ToUpperInvariant();
-			switch (column)
-			{
-				case "ATTCHMTKEY":
-					if (!(value is int)) break;
-					if ((int)value != _data.ATTCHMTKEY)
-					{
-						_data.SetDirty("ATTCHMTKEY");
-						_data.ATTCHMTKEY = (int)value;
-						IsLoaded = false;
-						IsValid = false;
-					}
-					if (IsEmptyValue(value)) _data.SetNull("ATTCHMTKEY"); else _data.SetNotNull("ATTCHMTKEY");
-					return Result.Success;
-				case "FILENAME":
-					if (!(value is string)) break;
-					if ((string)value != _data.FILENAME) _data.SetDirty("FILENAME");
-					_data.FILENAME = (string)value;
-					if (IsEmptyValue(value)) _data.SetNull("FILENAME"); else _data.SetNotNull("FILENAME");
-					return Result.Success;
-				default:
-					return base.SetDataValue(name, value);
-			}
-			return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, column == "FILENAME" ? "System.String" : "System.Int32", Convert.ToString(value)));
+			if (CanAutoLoad(name)) LoadByKey();
+			return ColumnValues.Get(this, name);
 		}
 
 		public override void SetDefaultValues()

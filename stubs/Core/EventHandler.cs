@@ -86,11 +86,6 @@ namespace Welririx.Core
 			return ColumnValues.Get(this, name);
 		}
 
-		public override Result SetDataValue(string name, object value)
-		{
-			return ColumnValues.Set(this, name, value);
-		}
-
 		public override void SetDefaultValues()
 		{
 			_data.HANDLERKEY = NullDefault.IntDefault;

@@ -42,7 +42,7 @@ namespace Welririx.Planning
 		public int PlanKey
 		{
 			get { return _data.PLANKEY; }
-			set { _data.Set("PLANKEY", value); IsLoaded = false; }
+			set { SetDataValue("PLANKEY", value); }
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -42,7 +42,7 @@ namespace Welririx.WorkManagement
 		public int WorkOrderNumber
 		{
 			get { return _data.HISTKEY; }
-			set { _data.Set("HISTKEY", value); IsLoaded = false; }
+			set { SetDataValue("HISTKEY", value); }
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
