@@ -75,11 +75,7 @@ namespace Welririx.AssetManagement
 		public virtual int AssetKey
 		{
 			get { return _data.COMPKEY; }
-			set
-			{
-				if (_data.COMPKEY != value) IsLoaded = false;
-				Set("COMPKEY", value);
-			}
+			set { SetDataValue("COMPKEY", value); }
 		}
 
 		/// <summary>The asset type; made from COMPTYPE, and COMPTYPE follows the one set.</summary>
@@ -97,7 +93,7 @@ namespace Welririx.AssetManagement
 			set
 			{
 				SetChild("Welririx.AssetManagement.AssetType", "AssetType", value);
-				Set("COMPTYPE", value == null ? NullDefault.IntDefault : value.AssetType);
+				SetDataValue("COMPTYPE", value == null ? NullDefault.IntDefault : value.AssetType);
 			}
 		}
 
@@ -109,7 +105,7 @@ namespace Welririx.AssetManagement
 				if (CanAutoLoad("SITEKEY")) LoadByKey();
 				return _data.SITEKEY;
 			}
-			set { Set("SITEKEY", value); }
+			set { SetDataValue("SITEKEY", value); }
 		}
 
 		public virtual string UnitID
@@ -119,7 +115,7 @@ namespace Welririx.AssetManagement
 				if (CanAutoLoad("UNITID")) LoadByKey();
 				return _data.UNITID;
 			}
-			set { Set("UNITID", value); }
+			set { SetDataValue("UNITID", value); }
 		}
 
 		public override string SystemLicense
@@ -130,11 +126,6 @@ namespace Welririx.AssetManagement
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _data; }
-		}
-
-		private void Set(string column, object value)
-		{
-			ColumnValues.Set(this, column, value);
 		}
 
 		#endregion

@@ -66,13 +66,7 @@ namespace Welririx.AssetManagement
 		int IAssetTypeBase.AssetType
 		{
 			get { return _data.ASSETTYPE; }
-			set
-			{
-				if (_data.ASSETTYPE != value) IsLoaded = false;
-				_data.ASSETTYPE = value;
-				_data.SetDirty("ASSETTYPE");
-				_data.SetNotNull("ASSETTYPE");
-			}
+			set { SetDataValue("ASSETTYPE", value); }
 		}
 
 		public string Description

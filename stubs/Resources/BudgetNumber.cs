@@ -62,13 +62,7 @@ namespace Welririx.Resources
 		public virtual int BudgetNumberKey
 		{
 			get { return _data.BUDGETNUMBERKEY; }
-			set
-			{
-				if (_data.BUDGETNUMBERKEY != value) IsLoaded = false;
-				_data.BUDGETNUMBERKEY = value;
-				_data.SetDirty("BUDGETNUMBERKEY");
-				if (IsEmptyValue(value)) _data.SetNull("BUDGETNUMBERKEY"); else _data.SetNotNull("BUDGETNUMBERKEY");
-			}
+			set { SetDataValue("BUDGETNUMBERKEY", value); }
 		}
 
 		public override string SystemLicense

@@ -62,13 +62,7 @@ namespace Welririx.Resources
 		public virtual string EmployeeID
 		{
 			get { return _data.EMPID; }
-			set
-			{
-				if (_data.EMPID != value) IsLoaded = false;
-				_data.EMPID = value ?? NullDefault.StringDefault;
-				_data.SetDirty("EMPID");
-				_data.SetNotNull("EMPID");
-			}
+			set { SetDataValue("EMPID", value ?? NullDefault.StringDefault); }
 		}
 
 		public override string SystemLicense
