@@ -64,8 +64,8 @@ namespace Welririx.Core.Business
 				List<string> criteria = new List<string>();
 				foreach (SchemaColumn column in RowStore.StoredColumns(table, UnderlyingDataStore))
 				{
+					if (UnderlyingDataStore.IsNull(column.Name)) continue;
 					object value = RowStore.GetField(UnderlyingDataStore, column.Name);
-					if (IsEmptyValue(value)) continue;
 					criteria.Add("\"" + column.Name + "\" = $p" + criteria.Count);
 					command.Parameters.AddWithValue("$p" + (criteria.Count - 1), RowStore.ToDb(value));
 				}

@@ -103,6 +103,22 @@ namespace Welririx.AssetManagement.Building.Tests
 			Assert.Equal(0, Rows("SELECT COUNT(*) FROM COMPBLDG WHERE COMPKEY <> 1") + Rows("SELECT COUNT(*) FROM COMP WHERE COMPKEY <> 1"));
 		}
 
+		[Fact]
+		public void CollectionSearchesOnlyOnTheValuesThatAreSet()
+		{
+			AddCode("BuildingArea", "SOUTH");
+			Building depot = NewBuilding("DEPOT");
+			depot.SetDataValue("AREA", "SOUTH");
+			depot.Position = 2;
+			Assert.True(depot.Add().IsSuccess);
+			Assert.True(NewBuilding("ANNEX").Add().IsSuccess);
+
+			BuildingCollection found = New<BuildingCollection>("BuildingCollection");
+			found.Area = "SOUTH";
+			Assert.True(found.Load().IsSuccess);
+			Assert.Equal("DEPOT", Assert.Single(found.Cast<Building>()).GetDataValue("UNITID"));
+		}
+
 		// ServiceInspections is left out: BLDGServiceInspectionCollection (another part) is not in the build yet.
 		[Fact]
 		public void AssociatedAssetsAreTheAssetsSitedOnTheBuilding()

@@ -146,6 +146,7 @@ namespace Welririx.AssetManagement.Building.Tests
 			observation.InspectionKey = inspection;
 			observation.SampleUnit = unit;
 			observation.Comments = "Crack";
+			observation.IsResolved = true;
 			result = observation.Add();
 			Assert.True(result.IsSuccess, result.ToString());
 
