@@ -53,7 +53,9 @@ namespace Welririx.Building.Example
 			Welririx.AssetManagement.Building.Building building = New<Welririx.AssetManagement.Building.Building>("Building");
 			building.SetDataValue("UNITID", "CITYHALL");
 			building.Area = area;
-			Print("Add building CITYHALL", building.Add());
+			Result addedBuilding = building.Add();
+			Print("Add building CITYHALL", addedBuilding);
+			if (!addedBuilding.IsSuccess) Print("It exists already; load building CITYHALL by its id", building.LoadByID());
 
 			BuildingFloor floor = New<BuildingFloor>("BuildingFloor");
 			floor.SetDataValue("COMPKEY", building.AssetKey);
@@ -83,7 +85,9 @@ namespace Welririx.Building.Example
 			BLDGServiceInspectionType inspectionType = New<BLDGServiceInspectionType>("BLDGServiceInspectionType");
 			inspectionType.InspectionType = "ROOF";
 			inspectionType.Description = "Roof inspection";
-			Print("Add inspection type ROOF", inspectionType.Add());
+			Result addedType = inspectionType.Add();
+			Print("Add inspection type ROOF", addedType);
+			if (!addedType.IsSuccess) Print("It exists already; load inspection type ROOF by its id", inspectionType.LoadByID());
 
 			BLDGServiceInspection inspection = New<BLDGServiceInspection>("BLDGServiceInspection");
 			inspection.Asset = building;

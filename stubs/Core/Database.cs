@@ -84,13 +84,16 @@ namespace Welririx.Core.Data
 			}
 		}
 
-		/// <summary>Creates the table of a SchemaTable on first use, with its null record.</summary>
+		/// <summary>Creates the table of a SchemaTable on first use, with its unique constraint and its null record.</summary>
 		public static void EnsureTable(SchemaTable table)
 		{
 			if (_tables.Contains(table.Name)) return;
 			List<string> columns = table.Columns.Select(c => "\"" + c.Name + "\" " + SqlType(c.DataType)).ToList();
 			if (table.PrimaryKeyColl.Count > 0)
 				columns.Add("PRIMARY KEY (" + string.Join(", ", table.PrimaryKeyColl.Select(k => "\"" + k + "\"")) + ")");
+			List<SchemaColumn> unique = table.UniqueConstraintColl.Select(id => table.Columns.FirstOrDefault(c => c.CommonID == id)).Where(c => c != null).ToList();
+			if (unique.Count > 0)
+				columns.Add("UNIQUE (" + string.Join(", ", unique.Select(c => "\"" + c.Name + "\"")) + ")");
 			using (SqliteCommand command = Command("CREATE TABLE IF NOT EXISTS \"" + table.Name + "\" (" + string.Join(", ", columns) + ")"))
 				command.ExecuteNonQuery();
 			if (table.HasNullRec && table.PrimaryKeyColl.Count > 0)

@@ -136,9 +136,8 @@ namespace Welririx.Core.Business
 					+ ") VALUES (" + string.Join(", ", columns.Select((c, i) => "$p" + i)) + ")";
 				for (int i = 0; i < columns.Count; i++)
 					command.Parameters.AddWithValue("$p" + i, ToDb(GetField(data, columns[i].Name)));
-				command.ExecuteNonQuery();
+				return Write(command);
 			}
-			return Result.Success;
 		}
 
 		internal static Result Update(SchemaTable table, List<DBRef> keys, object data)
@@ -151,9 +150,21 @@ namespace Welririx.Core.Business
 				for (int i = 0; i < columns.Count; i++)
 					command.Parameters.AddWithValue("$p" + i, ToDb(GetField(data, columns[i].Name)));
 				command.CommandText = "UPDATE \"" + table.Name + "\" SET " + set + " WHERE " + Where(keys, command, data);
-				if (command.ExecuteNonQuery() == 0) return Result.NoDataFound;
+				return Write(command);
 			}
-			return Result.Success;
+		}
+
+		/// <summary>Runs an insert or update; a row that breaks the table's unique constraint gives a failed Result.</summary>
+		private static Result Write(SqliteCommand command)
+		{
+			try
+			{
+				return command.ExecuteNonQuery() == 0 ? Result.NoDataFound : Result.Success;
+			}
+			catch (SqliteException e) when (e.SqliteErrorCode == 19)
+			{
+				return new Result(2031, ResultSeverity.Error, e);
+			}
 		}
 
 		internal static Result Delete(SchemaTable table, List<DBRef> keys, object data)

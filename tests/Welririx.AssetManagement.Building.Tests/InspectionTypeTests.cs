@@ -275,6 +275,22 @@ namespace Welririx.AssetManagement.Building.Tests
 			Assert.False(copy.Add().IsSuccess);
 		}
 
+		[Fact]
+		public void SecondTypeWithTheSameNameIsRefusedAndLeavesOneRow()
+		{
+			NewType("ROOF", DateTime.MinValue);
+			BLDGServiceInspectionType copy = New<BLDGServiceInspectionType>("BLDGServiceInspectionType");
+			copy.InspectionType = "ROOF";
+			Result result = copy.Add();
+			Assert.False(result.IsSuccess);
+			Assert.Equal(2031, result[0].Code);
+			NewType("WALL", DateTime.MinValue);
+
+			BLDGServiceInspectionTypeCollection types = New<BLDGServiceInspectionTypeCollection>("BLDGServiceInspectionTypeCollection");
+			Assert.True(types.Load().IsSuccess);
+			Assert.Equal(new[] { "ROOF", "WALL" }, types.Cast<BLDGServiceInspectionType>().Select(t => t.InspectionType).ToArray());
+		}
+
 		#endregion
 	}
 }
