@@ -341,7 +341,7 @@ namespace Welririx.AssetManagement.Building
         {
             get
             {
-                return 8.988465674311579e+307;
+                return -8.988465674311579e+307;
             }
         }
 
