@@ -146,7 +146,8 @@ namespace Welririx.AssetManagement.Building
                 }
             }
 
-            result += BeginTransaction("U_1057_5019"); // IndHistUpdate
+            if (result.IsSuccess)
+                result += BeginTransaction("U_1057_5019"); // IndHistUpdate
             if (result.IsSuccess)
             {
                 try
