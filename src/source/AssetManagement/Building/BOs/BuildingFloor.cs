@@ -142,6 +142,10 @@ namespace Welririx.AssetManagement.Building
 					foreach (IBuildingRoom r in iBuildingRmColl)
 					{
 						result = r.Delete();
+						if (!result.IsSuccess)
+						{
+							break;
+						}
 					}
 
 					if (result.IsSuccess)
