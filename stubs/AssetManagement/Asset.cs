@@ -86,7 +86,7 @@ namespace Welririx.AssetManagement
 				if (CanAutoLoad("COMPTYPE")) LoadByKey();
 				IComponent component = null;
 				Result result = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref component);
-				if (result[0].Code == 30) ((IAssetTypeBase)component).AssetType = _data.COMPTYPE;
+				if (result[0].Code == ResultCode.IN_DB_CHILD_COMPONENT_NOT_FOUND) ((IAssetTypeBase)component).AssetType = _data.COMPTYPE;
 				else _data.COMPTYPE = ((IAssetTypeBase)component).AssetType;
 				return (IAssetType)component;
 			}

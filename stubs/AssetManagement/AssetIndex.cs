@@ -28,7 +28,7 @@ namespace Welririx.AssetManagement
 			catch (Exception e)
 			{
 				result += Database.RollBackTransaction("AssetIndexAdd");
-				result += new Result(2031, ResultSeverity.Error, e);
+				result += new Result(ResultCode.COMPONENT_ADD_EXCEPTION, ResultSeverity.Error, e);
 			}
 			return result;
 		}

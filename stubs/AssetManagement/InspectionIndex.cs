@@ -78,7 +78,7 @@ namespace Welririx.AssetManagement
 				if (_data.HANDLERKEY == NullDefault.IntDefault) SetDataValue("HANDLERKEY", 1);
 				IComponent handler = null;
 				Result result = GetChild("Welririx.Core.EventHandler", "EventHandler", ref handler, true);
-				if (result[0].Code == 30) ((IEventHandlerBase)handler).HandlerKey = _data.HANDLERKEY;
+				if (result[0].Code == ResultCode.IN_DB_CHILD_COMPONENT_NOT_FOUND) ((IEventHandlerBase)handler).HandlerKey = _data.HANDLERKEY;
 				return (IEventHandler)handler;
 			}
 			set

@@ -19,7 +19,7 @@ namespace Welririx.Core.Business
 			IComponentData data = component.UnderlyingDataStore;
 			FieldInfo field = RowStore.Field(data, name);
 			if (field == null || !(value is null && !field.FieldType.IsValueType) && !field.FieldType.IsInstanceOfType(value))
-				return new Result(28011, ResultSeverity.Error, LocalStrings.Format("Component_ErrorInvalidValue", name, field == null ? "column" : field.FieldType.FullName, Convert.ToString(value)));
+				return new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LocalStrings.Format("Component_ErrorInvalidValue", name, field == null ? "column" : field.FieldType.FullName, Convert.ToString(value)));
 			if (!Equals(field.GetValue(data), value))
 			{
 				data.SetDirty(field.Name);

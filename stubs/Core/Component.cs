@@ -140,7 +140,7 @@ namespace Welririx.Core.Business
 		{
 			PropertyInfo property = GetType().GetProperty(name);
 			if (property == null || !property.CanWrite)
-				return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "property", Convert.ToString(value)));
+				return new Result(ResultCode.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "property", Convert.ToString(value)));
 			property.SetValue(this, value);
 			return Result.Success;
 		}
@@ -236,7 +236,7 @@ namespace Welririx.Core.Business
 			if (!result.IsSuccess) return result;
 			RowStore.NewKeyIfEmpty(this, table);
 			if (RowStore.Exists(table, KeyColumns, UnderlyingDataStore))
-				return new Result(2031, ResultSeverity.Error, "The record exists already in " + TableName(table) + ".");
+				return new Result(ResultCode.COMPONENT_ADD_EXCEPTION, ResultSeverity.Error, "The record exists already in " + TableName(table) + ".");
 			RowStore.SetStamp(UnderlyingDataStore, "ADD", UserName);
 			result = RowStore.Insert(table, UnderlyingDataStore);
 			if (result.IsSuccess)
