@@ -30,8 +30,7 @@ namespace Welririx.Building.Example
 			IBuildingType type = New<IBuildingType>("BuildingType");
 			type.Code = "OFFICE";
 			type.Description = "Office building";
-			Result added = type.Add();
-			Print("Add building type OFFICE", added);
+			Print("Add building type OFFICE", type.Add());
 
 			IBuildingType loaded = New<IBuildingType>("BuildingType");
 			loaded.Code = "OFFICE";

@@ -48,7 +48,7 @@ namespace Welririx.AssetManagement.Building.Tests
 			BLDGServiceInspectionAttachmentCollection links = New<BLDGServiceInspectionAttachmentCollection>("BLDGServiceInspectionAttachmentCollection");
 			links.Inspection = inspection;
 			links.Load();
-			return links.Cast<BLDGServiceInspectionAttachment>().Select(l => ((IAttachmentBase)l.Attachment).FileName).ToArray();
+			return links.Cast<BLDGServiceInspectionAttachment>().Select(l => l.Attachment.FileName).ToArray();
 		}
 
 		private static BLDGIndexHistory NewHistory(int inspection, string category, double value)
@@ -95,7 +95,7 @@ namespace Welririx.AssetManagement.Building.Tests
 			obsLinks.Observation = observation.ObservationKey;
 			obsLinks.Load();
 			BLDGInspectionObsAttachment only = Assert.Single(obsLinks.Cast<BLDGInspectionObsAttachment>());
-			Assert.Equal("crack.jpg", ((IAttachmentBase)only.Attachment).FileName);
+			Assert.Equal("crack.jpg", only.Attachment.FileName);
 			Assert.Equal("Y", only.IsDefault);
 
 			BLDGServiceInspectionAttachmentCollection links = New<BLDGServiceInspectionAttachmentCollection>("BLDGServiceInspectionAttachmentCollection");

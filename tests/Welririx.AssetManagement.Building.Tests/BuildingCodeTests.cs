@@ -60,8 +60,7 @@ namespace Welririx.AssetManagement.Building.Tests
 		public void SecondAddOfAnExistingCodeFails()
 		{
 			Assert.True(NewCode("BuildingType", "OFFICE", "Office").Add().IsSuccess);
-			Result second = NewCode("BuildingType", "OFFICE", "Other").Add();
-			Assert.False(second.IsSuccess);
+			Assert.False(NewCode("BuildingType", "OFFICE", "Other").Add().IsSuccess);
 		}
 
 		[Fact]
@@ -69,8 +68,7 @@ namespace Welririx.AssetManagement.Building.Tests
 		{
 			IComponentCode missing = New<IComponentCode>("BuildingArea");
 			missing.Code = "NONE";
-			Result result = missing.LoadByKey();
-			Assert.True(result.IsNoDataFound);
+			Assert.True(missing.LoadByKey().IsNoDataFound);
 			Assert.False(missing.IsLoaded);
 		}
 
@@ -80,7 +78,7 @@ namespace Welririx.AssetManagement.Building.Tests
 		{
 			Result result = New<IComponentCode>(table).SetDataValue("CODE", 5);
 			Assert.False(result.IsSuccess);
-			Assert.Equal(28011, result[0].Code);
+			Assert.Equal(ResultCode.COMPONENT_ERROR_INVALID_VALUE, result[0].Code);
 		}
 
 		[Theory]

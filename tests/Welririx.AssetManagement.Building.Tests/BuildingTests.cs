@@ -119,7 +119,6 @@ namespace Welririx.AssetManagement.Building.Tests
 			Assert.Equal("DEPOT", Assert.Single(found.Cast<Building>()).GetDataValue("UNITID"));
 		}
 
-		// ServiceInspections is left out: BLDGServiceInspectionCollection (another part) is not in the build yet.
 		[Fact]
 		public void AssociatedAssetsAreTheAssetsSitedOnTheBuilding()
 		{

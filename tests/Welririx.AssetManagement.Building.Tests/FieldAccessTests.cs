@@ -40,7 +40,7 @@ namespace Welririx.AssetManagement.Building.Tests
 			{
 				component.GetDataValue(column.Name);
 				Result result = component.SetDataValue(column.Name, new Version(1, 0));
-				Assert.Equal(28011, result[0].Code);
+				Assert.Equal(ResultCode.COMPONENT_ERROR_INVALID_VALUE, result[0].Code);
 				Assert.IsNotType<Version>(component.GetDataValue(column.Name));
 			}
 		}

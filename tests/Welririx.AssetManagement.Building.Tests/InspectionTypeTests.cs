@@ -136,7 +136,7 @@ namespace Welririx.AssetManagement.Building.Tests
 			IComponent[] comps = type.ServiceInspectionTypeComp.Cast<IComponent>().ToArray();
 			Assert.Equal("HVAC", Assert.Single(comps).GetDataValue("COMPTYPE"));
 			Assert.True(comps[0].Delete().IsSuccess);
-			Assert.True(((IReadOnlyComponent)New<BLDGServiceInspectionTypeCompCollection>("BLDGServiceInspectionTypeCompCollection")).Load().IsNoDataFound);
+			Assert.True(New<BLDGServiceInspectionTypeCompCollection>("BLDGServiceInspectionTypeCompCollection").Load().IsNoDataFound);
 		}
 
 		[Fact]
@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement.Building.Tests
 			BLDGLinkComponentCollection links = New<BLDGLinkComponentCollection>("BLDGLinkComponentCollection");
 			links.Asset = asset.AssetKey;
 			Assert.True(links.Load().IsSuccess);
-			Assert.Equal("HVAC", ((IComponent)Assert.Single(links.Cast<IComponent>())).GetDataValue("CODE"));
+			Assert.Equal("HVAC", Assert.Single(links.Cast<IComponent>()).GetDataValue("CODE"));
 			Assert.True(link.Delete().IsSuccess);
 			Assert.True(links.Load().IsNoDataFound);
 		}
@@ -283,7 +283,7 @@ namespace Welririx.AssetManagement.Building.Tests
 			copy.InspectionType = "ROOF";
 			Result result = copy.Add();
 			Assert.False(result.IsSuccess);
-			Assert.Equal(2031, result[0].Code);
+			Assert.Equal(ResultCode.COMPONENT_ADD_EXCEPTION, result[0].Code);
 			NewType("WALL", DateTime.MinValue);
 
 			BLDGServiceInspectionTypeCollection types = New<BLDGServiceInspectionTypeCollection>("BLDGServiceInspectionTypeCollection");

@@ -4,7 +4,6 @@ using Microsoft.Data.Sqlite;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Prefs;
 using Xunit;
 
 namespace Welririx.AssetManagement.Building.Tests
